@@ -71,21 +71,21 @@ namespace Manager
 			InitializeComponent();
 			
 			NactiUkolyZeSouboru();
-			NactiZeSlozky(SlozkaExe + "\\engine\\img\\category");
-			Ikony[0] = Image.FromFile(SlozkaExe + "\\engine\\img\\check.png");
-			Ikony[1] = Image.FromFile(SlozkaExe + "\\engine\\img\\help.png");
-			Ikony[2] = Image.FromFile(SlozkaExe + "\\engine\\img\\refresh.png");
-			Ikony[3] = Image.FromFile(SlozkaExe + "\\engine\\img\\cancel.png");
-			Ikony[4] = Image.FromFile(SlozkaExe + "\\engine\\img\\minimize.png");
-			Ikony[5] = Image.FromFile(SlozkaExe + "\\engine\\img\\maximize.png");
-			Ikony[6] = Image.FromFile(SlozkaExe + "\\engine\\img\\doprava.png");
-			Ikony[7] = Image.FromFile(SlozkaExe + "\\engine\\img\\doleva.png");
-			Ikony[8] = Image.FromFile(SlozkaExe + "\\engine\\img\\doprostred.png");
-			Ikony[9] = Image.FromFile(SlozkaExe + "\\engine\\img\\logo.png");
-			Ikony[10] = Image.FromFile(SlozkaExe + "\\engine\\img\\show.png");
-			Ikony[11] = Image.FromFile(SlozkaExe + "\\engine\\img\\hide.png");
-			Ikony[12] = Image.FromFile(SlozkaExe + "\\engine\\img\\main_screen.png");
-			Ikony[13] = Image.FromFile(SlozkaExe + "\\engine\\img\\slave_screen.png");
+			NactiZeSlozky(SlozkaExe + "/engine/img/category");
+			Ikony[0] = Image.FromFile(SlozkaExe + "/engine/img/check.png");
+			Ikony[1] = Image.FromFile(SlozkaExe + "/engine/img/help.png");
+			Ikony[2] = Image.FromFile(SlozkaExe + "/engine/img/refresh.png");
+			Ikony[3] = Image.FromFile(SlozkaExe + "/engine/img/cancel.png");
+			Ikony[4] = Image.FromFile(SlozkaExe + "/engine/img/minimize.png");
+			Ikony[5] = Image.FromFile(SlozkaExe + "/engine/img/maximize.png");
+			Ikony[6] = Image.FromFile(SlozkaExe + "/engine/img/doprava.png");
+			Ikony[7] = Image.FromFile(SlozkaExe + "/engine/img/doleva.png");
+			Ikony[8] = Image.FromFile(SlozkaExe + "/engine/img/doprostred.png");
+			Ikony[9] = Image.FromFile(SlozkaExe + "/engine/img/logo.png");
+			Ikony[10] = Image.FromFile(SlozkaExe + "/engine/img/show.png");
+			Ikony[11] = Image.FromFile(SlozkaExe + "/engine/img/hide.png");
+			Ikony[12] = Image.FromFile(SlozkaExe + "/engine/img/main_screen.png");
+			Ikony[13] = Image.FromFile(SlozkaExe + "/engine/img/slave_screen.png");
 			
 			this.Text = "Manager " + Verze;
 		}
@@ -232,7 +232,7 @@ namespace Manager
 					{
 						// Ikona is a file name inside engine\img\category, as collected into
 						// KatIkony.
-						if(!ukl.Hotovo)barevnaIkona = Image.FromFile(SlozkaExe + "\\engine\\img\\category\\" + ukl.Ikona);
+						if(!ukl.Hotovo)barevnaIkona = Image.FromFile(SlozkaExe + "/engine/img/category/" + ukl.Ikona);
 						
 						e.Graphics.DrawImage(barevnaIkona, 10, Y+3,24,24);
 						e.Graphics.DrawString(ukl.Nazev, drawFont1, barevnaBarva, 40, Y);
