@@ -633,8 +633,10 @@ namespace Manager
 				}
 				else if(this.WindowState == FormWindowState.Normal)
 				{
-					this.WindowState = FormWindowState.Minimized;
+					// Taskbar entry first: changing it recreates the window, which on Mono restores
+					// a minimized one.
 					this.ShowInTaskbar = false;
+					this.WindowState = FormWindowState.Minimized;
 				}
 			}
 		}

@@ -1,0 +1,131 @@
+using System;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace Manager.Tests
+{
+	/// <summary>
+	/// Runs the tests in this process, so MainForm.SlozkaExe is this folder with engine/img beside it.
+	/// </summary>
+	public static class Spoustec
+	{
+		[STAThread]
+		public static int Main(string[] args)
+		{
+			Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+			return NUnit.ConsoleRunner.Runner.Main(new[] { typeof(Spoustec).Assembly.Location, "-domain:None", "-nologo", "-noresult" });
+		}
+	}
+	
+	/// <summary>
+	/// Each test starts with no Events.xml, default settings and MainForm's statics as at start.
+	/// </summary>
+	public abstract class Zaklad
+	{
+		protected const BindingFlags Vse = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+		protected static readonly string Slozka = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/Manager/";
+		protected MainForm Okno;
+		
+		[SetUp]
+		public void Priprav()
+		{
+			if(Directory.Exists(Slozka)) Directory.Delete(Slozka, true);
+			Nastaveni.Reset();
+			MainForm.SeznamUkolu.Clear();
+			MainForm.KatIkony.Clear();
+			typeof(MainForm).GetField("SkrytHotove", Vse).SetValue(null, false);
+			typeof(MainForm).GetField("StartRefresh", Vse).SetValue(null, true);
+		}
+		
+		[TearDown]
+		public void Uklid()
+		{
+			foreach(Form f in new System.Collections.ArrayList(Application.OpenForms)) f.Dispose();
+		}
+		
+		protected static ApplicationSettingsBase Nastaveni
+		{
+			get { return (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("Manager.Properties.Settings").GetProperty("Default").GetValue(null, null); }
+		}
+		
+		/// <summary>
+		/// Opens the main window as Program does, Load event included.
+		/// </summary>
+		protected MainForm Otevri()
+		{
+			Okno = new MainForm();
+			Okno.Show();
+			Application.DoEvents();
+			return Okno;
+		}
+		
+		/// <summary>
+		/// Lets the window manager answer, for at most a second.
+		/// </summary>
+		protected static void Cekej(Func<bool> az)
+		{
+			for(int i = 0; i < 20 && !az(); i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+		}
+		
+		protected static T Prvek<T>(object okno, string jmeno)
+		{
+			return (T)okno.GetType().GetField(jmeno, Vse).GetValue(okno);
+		}
+		
+		/// <summary>
+		/// Raises a control's own event method, so the handler that the designer wired runs.
+		/// </summary>
+		protected static void Vyvolej(object prvek, string metoda, EventArgs e)
+		{
+			prvek.GetType().GetMethod(metoda, Vse, null, new[] { e.GetType() }, null).Invoke(prvek, new object[] { e });
+		}
+		
+		protected void Klikni(int x, int y)
+		{
+			Vyvolej(Prvek<PictureBox>(Okno, "pictureBox1"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+		}
+		
+		protected int Pravy { get { return Prvek<PictureBox>(Okno, "pictureBox1").Right; } }
+		
+		/// <summary>
+		/// Answers the next modal window whose type name ends with the given name.
+		/// </summary>
+		protected static void PriDialogu(string typ, Action<Form> obsluha)
+		{
+			Timer t = new Timer();
+			t.Interval = 50;
+			t.Tick += delegate {
+				foreach(Form f in Application.OpenForms)
+				{
+					if(f.GetType().Name.EndsWith(typ) && f.Visible)
+					{
+						t.Stop();
+						obsluha(f);
+						return;
+					}
+				}
+			};
+			t.Start();
+		}
+		
+		protected static Ukol NovyUkol(string nazev, DateTime datum, bool hotovo)
+		{
+			Ukol u = new Ukol(nazev, datum, false, "", "", hotovo);
+			MainForm.SeznamUkolu.Add(u);
+			return u;
+		}
+		
+		protected static string Soubor()
+		{
+			return File.ReadAllText(Slozka + "Events.xml");
+		}
+	}
+}
