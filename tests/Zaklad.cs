@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
@@ -29,6 +30,7 @@ namespace Manager.Tests
 		protected const BindingFlags Vse = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 		protected static readonly string Slozka = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/Manager/";
 		protected MainForm Okno;
+		private List<MainForm> Otevrena = new List<MainForm>();
 		
 		[SetUp]
 		public void Priprav()
@@ -44,7 +46,9 @@ namespace Manager.Tests
 		[TearDown]
 		public void Uklid()
 		{
-			foreach(Form f in new System.Collections.ArrayList(Application.OpenForms)) f.Dispose();
+			// Every window the test opened, so no tray icon is left to the finalizer at exit.
+			foreach(MainForm f in Otevrena) f.Dispose();
+			Otevrena.Clear();
 		}
 		
 		protected static ApplicationSettingsBase Nastaveni
@@ -58,6 +62,7 @@ namespace Manager.Tests
 		protected MainForm Otevri()
 		{
 			Okno = new MainForm();
+			Otevrena.Add(Okno);
 			Okno.Show();
 			Application.DoEvents();
 			return Okno;
