@@ -588,6 +588,9 @@ namespace Manager
 		
 		void MainForm_Load(object sender, EventArgs e)
 		{
+			// Runs once, as on Windows: Mono raises Load again each time ShowInTaskbar recreates
+			// the window.
+			this.Load -= new System.EventHandler(this.MainForm_Load);
 			mMaximalizovano = Manager.Properties.Settings.Default.Maximize;
 			mPozice = Manager.Properties.Settings.Default.Pozice;
 			this.Location = Manager.Properties.Settings.Default.StartLocation;

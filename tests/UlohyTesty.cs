@@ -227,6 +227,8 @@ namespace Manager.Tests
 		public void IkonaVOznamovaciOblasti()
 		{
 			Otevri();
+			// The window stays as the session left it, not as the settings saved it.
+			Okno.Location = new Point(70, 80);
 			NotifyIcon ikona = Prvek<NotifyIcon>(Okno, "notifyIcon1");
 			Vyvolej(ikona, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 			Cekej(delegate { return Okno.WindowState == FormWindowState.Minimized; });
@@ -236,6 +238,7 @@ namespace Manager.Tests
 			Cekej(delegate { return Okno.WindowState == FormWindowState.Normal; });
 			Assert.AreEqual(FormWindowState.Normal, Okno.WindowState);
 			Assert.IsTrue(Okno.ShowInTaskbar);
+			Assert.AreEqual(new Point(70, 80), Okno.Location);
 			Vyvolej(ikona, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
 			ContextMenuStrip menu = Prvek<ContextMenuStrip>(Okno, "contextMenuStrip1");
 			Assert.IsTrue(menu.Visible);
