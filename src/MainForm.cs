@@ -609,6 +609,8 @@ namespace Manager
 			if(StartMinimize)
 			{
 				this.WindowState = FormWindowState.Minimized;
+				// Mono maps the window after Load and drops that state: minimise again once shown.
+				this.Shown += delegate { BeginInvoke(new MethodInvoker(delegate { this.WindowState = FormWindowState.Minimized; })); };
 			}
 			
 			// Shows the reminder only when a task dated today is still not done.

@@ -188,7 +188,7 @@ namespace Manager.Tests
 				Prvek<TrackBar>(d, "trackBar1").Value = 60;
 				Prvek<CheckBox>(d, "checkBox1").Checked = true;
 				Prvek<CheckBox>(d, "checkBox2").Checked = true;
-				Prvek<CheckBox>(d, "checkBox3").Checked = false;
+				Prvek<CheckBox>(d, "checkBox3").Checked = true;
 				ikonaMonitoru = ((Button)Prvek<FlowLayoutPanel>(d, "flowLayoutPanel1").Controls[0]).Image;
 				Prvek<Button>(d, "button2").PerformClick();
 			});
@@ -196,7 +196,7 @@ namespace Manager.Tests
 			Assert.AreEqual(0.6, Okno.Opacity, 0.01);
 			Assert.IsTrue(Okno.TopMost);
 			Assert.IsTrue(MainForm.StartMinimize);
-			Assert.IsFalse(MainForm.ZvukUpozorneni);
+			Assert.IsTrue(MainForm.ZvukUpozorneni);
 			Assert.AreSame(MainForm.Ikony[12], ikonaMonitoru);
 		}
 		
@@ -209,6 +209,7 @@ namespace Manager.Tests
 			Prvek<ToolStripButton>(Okno, "toolStripButton2").PerformClick();
 			Prvek<ToolStripButton>(Okno, "toolStripButton3").PerformClick();
 			Okno.Opacity = 0.5;
+			MainForm.StartMinimize = true;
 			Point kde = Okno.Location;
 			Prvek<ToolStripButton>(Okno, "toolStripButton7").PerformClick();
 			
@@ -221,6 +222,17 @@ namespace Manager.Tests
 			Assert.AreEqual("Doleva", Prvek<ToolStripButton>(Okno, "toolStripButton3").Text);
 			Assert.AreEqual(kde, Okno.Location);
 			Assert.AreEqual(0.5, Okno.Opacity, 0.01);
+			Okno.Dispose();
+			// Started as Program starts it, the window is minimised once the window manager has it.
+			FormWindowState stav = FormWindowState.Normal;
+			Okno = new MainForm();
+			Otevrena.Add(Okno);
+			Timer t = new Timer();
+			t.Interval = 1000;
+			t.Tick += delegate { t.Stop(); stav = Okno.WindowState; Okno.Close(); };
+			t.Start();
+			Application.Run(Okno);
+			Assert.AreEqual(FormWindowState.Minimized, stav);
 		}
 		
 		[Test]

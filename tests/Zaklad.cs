@@ -18,7 +18,9 @@ namespace Manager.Tests
 		public static int Main(string[] args)
 		{
 			Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
-			return NUnit.ConsoleRunner.Runner.Main(new[] { typeof(Spoustec).Assembly.Location, "-domain:None", "-nologo", "-noresult" });
+			List<string> volby = new List<string> { typeof(Spoustec).Assembly.Location, "-domain:None", "-nologo", "-noresult" };
+			volby.AddRange(args);
+			return NUnit.ConsoleRunner.Runner.Main(volby.ToArray());
 		}
 	}
 	
@@ -30,13 +32,15 @@ namespace Manager.Tests
 		protected const BindingFlags Vse = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 		protected static readonly string Slozka = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/Manager/";
 		protected MainForm Okno;
-		private List<MainForm> Otevrena = new List<MainForm>();
+		protected List<MainForm> Otevrena = new List<MainForm>();
 		
 		[SetUp]
 		public void Priprav()
 		{
 			if(Directory.Exists(Slozka)) Directory.Delete(Slozka, true);
 			Nastaveni.Reset();
+			// Mono's sound player spins for ever where there is no sound device, as here.
+			Nastaveni["ZvukUpozorneni"] = false;
 			MainForm.SeznamUkolu.Clear();
 			MainForm.KatIkony.Clear();
 			typeof(MainForm).GetField("SkrytHotove", Vse).SetValue(null, false);
@@ -46,8 +50,13 @@ namespace Manager.Tests
 		[TearDown]
 		public void Uklid()
 		{
-			// Every window the test opened, so no tray icon is left to the finalizer at exit.
-			foreach(MainForm f in Otevrena) f.Dispose();
+			// Every window the test opened, its tray icon hidden first: Mono's finalizer may dispose
+			// an icon again at exit, after the X connection is gone.
+			foreach(MainForm f in Otevrena)
+			{
+				Prvek<NotifyIcon>(f, "notifyIcon1").Visible = false;
+				f.Dispose();
+			}
 			Otevrena.Clear();
 		}
 		
