@@ -128,7 +128,7 @@ namespace Manager
 			
 			// The separator is the background with every channel, alpha included, scaled by 0.2.
 			// Example: the default (255,240,243,112) gives (51,48,48,22), a faint dark tint.
-			Pen oddelovac = new Pen(new SolidBrush(Color.FromArgb((int)(BackColor.A*vicepruhlednost),(int)(BackColor.R*vicepruhlednost),(int)(BackColor.G*vicepruhlednost),(int)(BackColor.B*vicepruhlednost))));
+			Pen oddelovac = new Pen(Color.FromArgb((int)(BackColor.A*vicepruhlednost),(int)(BackColor.R*vicepruhlednost),(int)(BackColor.G*vicepruhlednost),(int)(BackColor.B*vicepruhlednost)));
 			
 			int i = 0;
 			int Y = 0;
@@ -236,6 +236,7 @@ namespace Manager
 						
 						e.Graphics.DrawImage(barevnaIkona, 10, Y+3,24,24);
 						e.Graphics.DrawString(ukl.Nazev, drawFont1, barevnaBarva, 40, Y);
+						if(!ukl.Hotovo)barevnaIkona.Dispose();
 					}
 					else 
 					{
@@ -248,11 +249,17 @@ namespace Manager
 					e.Graphics.DrawImage(Ikony[3], pictureBox1.Right - 24,Y+3,24,24);
 					e.Graphics.DrawImage(Ikony[2], (pictureBox1.Right - 24) - 30,Y+3,24,24);
 					
-					if(ukl.Dulezity) e.Graphics.DrawLine(new Pen(brushCervenej,7), 0, Y, 0, Y+Velikost*2);
+					if(ukl.Dulezity) using(Pen pruh = new Pen(brushCervenej,7)) e.Graphics.DrawLine(pruh, 0, Y, 0, Y+Velikost*2);
 					
 					++i;
 				}
 			}
+			brushCernejPrusvitny.Dispose();
+			brushZelenej.Dispose();
+			brushSedej.Dispose();
+			brushCervenej.Dispose();
+			drawFont1.Dispose();
+			oddelovac.Dispose();
 			
 			// Stores the header height for AktualizujData's next height calculation.
 			PrictiVysku = PridatKY;
@@ -351,6 +358,7 @@ namespace Manager
 					{
 						OknoNovyUkol noud = new OknoNovyUkol(this, ukl);
 						noud.ShowDialog();
+						noud.Dispose();
 						AktualizujData(true);
 						
 						return;
@@ -453,6 +461,7 @@ namespace Manager
 		{
 			OknoNovyUkol noud = new OknoNovyUkol(this);
 			noud.ShowDialog(this);
+			noud.Dispose();
 		}
 		
 		void MainFormFormClosed(object sender, FormClosedEventArgs e)
@@ -477,8 +486,8 @@ namespace Manager
 		{
 			if(mMaximalizovano == false)
 			{
-				this.Height = Screen.PrimaryScreen.WorkingArea.Height;
-				this.Top = 0;
+				this.Height = Screen.AllScreens[MainForm.HlavniMonitor].WorkingArea.Height;
+				this.Top = Screen.AllScreens[MainForm.HlavniMonitor].WorkingArea.Top;
 				// The panel starts at y 41. In the compact form it fills the rest of the 251 px
 				// window (210).
 				panel1.Height = this.Height - 79;
@@ -567,7 +576,7 @@ namespace Manager
 			else
 			{
 				this.Height = Screen.AllScreens[MainForm.HlavniMonitor].WorkingArea.Height;
-				this.Top = 0;
+				this.Top = Screen.AllScreens[MainForm.HlavniMonitor].WorkingArea.Top;
 				panel1.Height = this.Height - 79;
 				toolStripButton2.Image = Ikony[4];
 				toolStripButton2.Text = "Zmenšit";
@@ -625,7 +634,7 @@ namespace Manager
 		{
 			if(e.Button == System.Windows.Forms.MouseButtons.Right)
 			{
-				contextMenuStrip1.Show(this, Cursor.Position);
+				contextMenuStrip1.Show(Cursor.Position);
 			}
 			else if(e.Button == System.Windows.Forms.MouseButtons.Left)
 			{
@@ -655,6 +664,7 @@ namespace Manager
 		{
 			OknoNastaveni ons = new OknoNastaveni(this);
 			ons.ShowDialog(this);
+			ons.Dispose();
 		}
 		
 		void ToolStripButton6Click(object sender, EventArgs e)

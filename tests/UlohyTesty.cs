@@ -251,9 +251,12 @@ namespace Manager.Tests
 			Assert.AreEqual(FormWindowState.Normal, Okno.WindowState);
 			Assert.IsTrue(Okno.ShowInTaskbar);
 			Assert.AreEqual(new Point(70, 80), Okno.Location);
+			// The menu opens at the pointer, wherever the window is.
+			Cursor.Position = new Point(300, 300);
 			Vyvolej(ikona, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
 			ContextMenuStrip menu = Prvek<ContextMenuStrip>(Okno, "contextMenuStrip1");
 			Assert.IsTrue(menu.Visible);
+			Assert.AreEqual(Cursor.Position, menu.Bounds.Location);
 			menu.Items[0].PerformClick();
 			Assert.IsTrue(Okno.IsDisposed || !Okno.Visible);
 		}
