@@ -468,6 +468,8 @@ namespace Manager
 		{
 			// Saves the tasks on close as well, along with all window settings.
 			UlozUkolyDoSouboru();
+			// Takes the tray icon away: on Mono one still shown crashes or hangs the exit.
+			notifyIcon1.Visible = false;
 			
 			Manager.Properties.Settings.Default.Maximize = mMaximalizovano;
 			Manager.Properties.Settings.Default.Pozice = mPozice;

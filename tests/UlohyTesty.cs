@@ -212,6 +212,8 @@ namespace Manager.Tests
 			MainForm.StartMinimize = true;
 			Point kde = Okno.Location;
 			Prvek<ToolStripButton>(Okno, "toolStripButton7").PerformClick();
+			// A tray icon left shown would crash or hang Mono's exit.
+			Assert.IsFalse(Prvek<NotifyIcon>(Okno, "notifyIcon1").Visible);
 			
 			MainForm.SeznamUkolu.Clear();
 			Nastaveni.Reload();
