@@ -119,9 +119,8 @@ namespace Manager
 		{
 			double vicepruhlednost = 0.2;
 			
-			Brush brushCernejPrusvitny = new SolidBrush(Color.Black);
+			Brush brushCernej = new SolidBrush(Color.Black);
 			Brush brushZelenej = new SolidBrush(Color.DarkGreen);
-			Brush brushSedej = new SolidBrush(Color.Silver);
 			Brush brushCervenej = new SolidBrush(Color.Red);
 			
 			Font drawFont1 = new Font(FontFamily.GenericSansSerif, 10);
@@ -160,7 +159,7 @@ namespace Manager
 					}
 					else
 					{
-						barevnaBarva = brushCernejPrusvitny;
+						barevnaBarva = brushCernej;
 						barevnaIkona = Ikony[1];
 						if(ukl.Datum.ToShortDateString()==DateTime.Now.ToShortDateString()) barevnaBarva = brushCervenej;
 					}
@@ -176,7 +175,7 @@ namespace Manager
 							// Header block is 1 + 15 + 1 = 17 px, the same 17 added to PridatKY
 							// and used by the click handler.
 							Y++;
-							e.Graphics.DrawString("Dnes", drawFont1, brushCernejPrusvitny, 10, Y);
+							e.Graphics.DrawString("Dnes", drawFont1, brushCernej, 10, Y);
 							Y +=15;
 							e.Graphics.DrawLine(oddelovac, 0, Y, pictureBox1.Width, Y);
 							++Y;
@@ -190,7 +189,7 @@ namespace Manager
 						if(!PridanMinZitra)
 						{
 							Y++;
-							e.Graphics.DrawString("Zítra", drawFont1, brushCernejPrusvitny, 10, Y);
+							e.Graphics.DrawString("Zítra", drawFont1, brushCernej, 10, Y);
 							Y +=15;
 							e.Graphics.DrawLine(oddelovac, 0, Y, pictureBox1.Width, Y);
 							++Y;
@@ -204,7 +203,7 @@ namespace Manager
 						if(!PridanMinNasleduje)
 						{
 							Y++;
-							e.Graphics.DrawString("Následuje", drawFont1, brushCernejPrusvitny, 10, Y);
+							e.Graphics.DrawString("Následuje", drawFont1, brushCernej, 10, Y);
 							Y +=15;
 							e.Graphics.DrawLine(oddelovac, 0, Y, pictureBox1.Width, Y);
 							++Y;
@@ -218,7 +217,7 @@ namespace Manager
 						if(!PridanMinMinule)
 						{
 							Y++;
-							e.Graphics.DrawString("Starší", drawFont1, brushCernejPrusvitny, 10, Y);
+							e.Graphics.DrawString("Starší", drawFont1, brushCernej, 10, Y);
 							Y +=15;
 							e.Graphics.DrawLine(oddelovac, 0, Y, pictureBox1.Width, Y);
 							++Y;
@@ -254,9 +253,8 @@ namespace Manager
 					++i;
 				}
 			}
-			brushCernejPrusvitny.Dispose();
+			brushCernej.Dispose();
 			brushZelenej.Dispose();
-			brushSedej.Dispose();
 			brushCervenej.Dispose();
 			drawFont1.Dispose();
 			oddelovac.Dispose();
