@@ -4,7 +4,7 @@ using NUnit.Framework;
 namespace Manager.Tests
 {
 	/// <summary>
-	/// The rules the jobs rest on: click zones, the file format and the day names.
+	/// The rules the list rests on: click zones, the file format and the day names.
 	/// </summary>
 	[TestFixture]
 	public class PravidlaTesty : Zaklad

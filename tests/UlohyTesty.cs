@@ -7,7 +7,7 @@ using NUnit.Framework;
 namespace Manager.Tests
 {
 	/// <summary>
-	/// One test for each job of the program, through MainForm as Program opens it.
+	/// One test for each thing a user does, through MainForm as Program opens it.
 	/// </summary>
 	[TestFixture]
 	public class UlohyTesty : Zaklad
